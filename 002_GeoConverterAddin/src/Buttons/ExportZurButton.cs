@@ -1,0 +1,14 @@
+namespace GeoConverter.Addin.Buttons;
+
+using ArcGIS.Desktop.Framework.Contracts;
+
+using GeoConverter.Addin.Dockpanes;
+
+internal class ExportZurButton : Button
+{
+    protected override void OnClick()
+    {
+        // Opens the related dockpane through the view model.
+        ExportZurDockpaneViewModel.Show();
+    }
+}

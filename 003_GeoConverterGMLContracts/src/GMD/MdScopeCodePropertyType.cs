@@ -1,0 +1,23 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+using GeoConverter.GML.Contracts.GCO;
+
+namespace GeoConverter.GML.Contracts.GMD;
+
+[XmlType("MD_ScopeCode_PropertyType", Namespace = "http://www.isotc211.org/2005/gmd")]
+[GeneratedCode("XmlSchemaClassGenerator", "3.0.1188.0")]
+[Serializable]
+[DebuggerStepThrough]
+[DesignerCategory("code")]
+public class MdScopeCodePropertyType
+{
+	[XmlElement("MD_ScopeCode")]
+	public CodeListValueType MdScopeCode { get; set; }
+
+	[XmlAttribute("nilReason", Namespace = "http://www.isotc211.org/2005/gco", Form = System.Xml.Schema.XmlSchemaForm.Qualified)]
+	public string NilReason { get; set; }
+}
