@@ -1,0 +1,3 @@
+namespace GeoConverter.GML.Contracts.Common
+{
+}

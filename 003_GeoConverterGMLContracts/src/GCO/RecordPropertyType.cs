@@ -1,0 +1,17 @@
+namespace GeoConverter.GML.Contracts.GCO;
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+
+[GeneratedCode("XmlSchemaClassGenerator", "3.0.1188.0")]
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+[XmlType("Record_PropertyType", Namespace="http://www.isotc211.org/2005/gco")]
+public class RecordPropertyType
+{
+}

@@ -1,0 +1,17 @@
+namespace GeoConverter.GML.Contracts.GMD;
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+
+[GeneratedCode("XmlSchemaClassGenerator", "3.0.1188.0")]
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+[XmlType("AbstractRS_ReferenceSystem_Type", Namespace="http://www.isotc211.org/2005/gmd")]
+public abstract class AbstractRsReferenceSystemType : GeoConverter.GML.Contracts.GCO.AbstractObjectType
+{
+}

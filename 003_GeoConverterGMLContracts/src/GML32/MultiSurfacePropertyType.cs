@@ -1,0 +1,17 @@
+namespace GeoConverter.GML.Contracts.GML32;
+
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+
+[GeneratedCode("XmlSchemaClassGenerator", "3.0.1188.0")]
+[Serializable]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+[XmlType("MultiSurfacePropertyType", Namespace="http://www.opengis.net/gml/3.2")]
+public class MultiSurfacePropertyType
+{
+}
