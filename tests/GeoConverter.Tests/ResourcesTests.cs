@@ -43,9 +43,39 @@ public class ResourcesTests
     }
 
     [Fact]
-    public void MappingLoadThrowsForMissingFile()
+    public void ValidateResourcesNamesTheFirstMissingFile()
+    {
+        var attributes = Path.Combine(ResourceConfiguration.UrpXsdPath, "atributyurp.xsd");
+        File.Move(attributes, attributes + ".away");
+        try
+        {
+            var ex = Assert.Throws<FileNotFoundException>(ResourceConfiguration.ValidateResources);
+            Assert.Contains(attributes, ex.Message);
+        }
+        finally
+        {
+            File.Move(attributes + ".away", attributes);
+        }
+    }
+
+    [Fact]
+    public void MissingOrIncompleteMappingAndSchemaFilesFail()
     {
         var ex = Assert.Throws<FileNotFoundException>(() => MappingConfiguration.Load("/nonexistent/mapping.json"));
         Assert.Equal(GeoConverter.GML.Properties.Resources.Error_MappingFileNotFound, ex.Message);
+
+        var mapping = Path.Combine(Path.GetTempPath(), $"{Guid.NewGuid():N}.json");
+        var shipped = File.ReadAllText(ResourceConfiguration.ZurMappingFilePath);
+        File.WriteAllText(mapping, shipped.Replace("\"mappings\"", "\"other\""));
+        Assert.Throws<System.Text.Json.JsonException>(() => MappingConfiguration.Load(mapping));
+
+        File.WriteAllText(mapping, shipped.Replace("\"index_zur.xsd\"", "\"\""));
+        Assert.Throws<ArgumentException>(() => XsdSchema.Load(ResourceConfiguration.ZurXsdPath, mapping));
+
+        File.WriteAllText(mapping, shipped.Replace("\"ZUR_LINIE.xsd\"", "\"ZUR_CHYBI.xsd\""));
+        Assert.Throws<FileNotFoundException>(() => XsdSchema.Load(ResourceConfiguration.ZurXsdPath, mapping));
+
+        File.WriteAllText(mapping, shipped.Replace("\"gmlClass\": \"ZUR_LINIE\"", "\"gmlClass\": \"ZUR_JINA\""));
+        Assert.Throws<InvalidOperationException>(() => XsdSchema.Load(ResourceConfiguration.ZurXsdPath, mapping));
     }
 }

@@ -96,7 +96,7 @@ internal sealed class DatasetFile
                 FieldType.Single => float.Parse(text, CultureInfo.InvariantCulture),
                 FieldType.Double => double.Parse(text, CultureInfo.InvariantCulture),
                 FieldType.Date => DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind),
-                FieldType.DateOnly => DateOnly.Parse(text, CultureInfo.InvariantCulture),
+                FieldType.DateOnly => DateOnly.FromDateTime(DateTime.Parse(text, CultureInfo.InvariantCulture)),
                 FieldType.TimestampOffset => DateTimeOffset.Parse(text, CultureInfo.InvariantCulture),
                 _ => text,
             };

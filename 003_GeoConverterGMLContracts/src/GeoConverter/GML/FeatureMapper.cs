@@ -28,7 +28,7 @@ public static class FeatureMapper
         // rejected before anything is written.
         if (feature.Schema?.Mapping == null)
         {
-            throw new InvalidOperationException(String.Format(Resources.Error_XsdFeatureDefinitionNotFound, feature.Type));
+            throw new InvalidOperationException(String.Format(Resources.Error_XsdFeatureDefinitionNotFound, feature.Type, feature.Schema?.TargetNamespace));
         }
 
         var resultIds = new Dictionary<string, List<long>>();
@@ -286,7 +286,7 @@ public static class FeatureMapper
             {
                 // xsd feature with no type column (only one type for fc)
                 xsdFeature = feats.SingleOrDefault(fc => fcName.Equals(fc.Mapping.GdbFeatureClass, StringComparison.InvariantCultureIgnoreCase))
-                    ?? throw new InvalidOperationException(String.Format(Resources.Error_XsdFeatureDefinitionNotFound, fcName));
+                    ?? throw new InvalidOperationException(String.Format(Resources.Error_XsdFeatureDefinitionNotFound, fcName, xsdSchema.TargetNamespace));
             }
 
             WriteFeature(doc, rootNode, db, feature, fc, xsdFeature, xsdSchema.TargetNamespace);
