@@ -62,16 +62,16 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
         ThemeAwareExtensions.InitThemeResources(this);
 
         if (string.IsNullOrEmpty(FieldLabel))
-            FieldLabel = Resources.InputFile_DefaultFieldLabel;
+            FieldLabel = Properties.Resources.InputFile_DefaultFieldLabel;
 
         if (string.IsNullOrEmpty(FieldDescription))
-            FieldDescription = Resources.InputFile_DefaultFieldDescription;
+            FieldDescription = Properties.Resources.InputFile_DefaultFieldDescription;
 
         if (string.IsNullOrEmpty(DeleteButtonTooltip))
-            DeleteButtonTooltip = Resources.InputFile_DefaultDeleteTooltip;
+            DeleteButtonTooltip = Properties.Resources.InputFile_DefaultDeleteTooltip;
 
         if (string.IsNullOrEmpty(BrowseButtonTooltip))
-            BrowseButtonTooltip = Resources.InputFile_DefaultBrowseTooltip;
+            BrowseButtonTooltip = Properties.Resources.InputFile_DefaultBrowseTooltip;
 
         UpdateAllowedExtensions();
 
@@ -183,7 +183,7 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
         if (IsRequired && files.Count == 0)
         {
             IsValid = false;
-            ValidationMessage = Resources.InputFile_ValidationRequired;
+            ValidationMessage = Properties.Resources.InputFile_ValidationRequired;
             return;
         }
 
@@ -192,21 +192,21 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
         if (files.GroupBy(f => f.Path, StringComparer.OrdinalIgnoreCase).Any(g => g.Count() > 1))
         {
             IsValid = false;
-            ValidationMessage = Resources.InputFile_ValidationDuplicate;
+            ValidationMessage = Properties.Resources.InputFile_ValidationDuplicate;
             return;
         }
 
         if (files.Any(f => !CheckFileExists(f.Path)))
         {
             IsValid = false;
-            ValidationMessage = Resources.InputFile_ValidationFileNotExists;
+            ValidationMessage = Properties.Resources.InputFile_ValidationFileNotExists;
             return;
         }
 
         if (files.Any(f => !CheckFileExtension(f.Path)))
         {
             IsValid = false;
-            ValidationMessage = Resources.InputFile_ValidationInvalidExtension;
+            ValidationMessage = Properties.Resources.InputFile_ValidationInvalidExtension;
             return;
         }
 
@@ -280,14 +280,14 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
 
             var openItemDialog = new ArcGIS.Desktop.Catalog.OpenItemDialog
             {
-                Title = Resources.InputFile_DialogTitle,
+                Title = Properties.Resources.InputFile_DialogTitle,
                 AlwaysUseInitialLocation = false,
                 MultiSelect = true,
                 BrowseFilter = new BrowseProjectFilter("esri_browseDialogFilters_browseFiles")
                 {
                     FileExtension = FileExtension,
                     BrowsingFilesMode = true,
-                    Name = Resources.InputFile_DialogFilterName
+                    Name = Properties.Resources.InputFile_DialogFilterName
                 }
             };
 
@@ -317,7 +317,7 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
         {
             // Dialog or collection failures are reported to the user and not rethrown from the
             // click handler.
-            MessageBox.Show(ex.Message, Resources.InputFile_DefaultFieldLabel, MessageBoxButton.OK, MessageBoxImage.Error);
+            MessageBox.Show(ex.Message, Properties.Resources.InputFile_DefaultFieldLabel, MessageBoxButton.OK, MessageBoxImage.Error);
         }
     }
 
@@ -344,7 +344,7 @@ public partial class InputFileUserControl : FieldUserControl, IDropTarget
         }
         catch (Exception ex)
         {
-            MessageBox.Show(ex.Message, Resources.InputFile_DefaultFieldLabel, MessageBoxButton.OK, MessageBoxImage.Error);
+            MessageBox.Show(ex.Message, Properties.Resources.InputFile_DefaultFieldLabel, MessageBoxButton.OK, MessageBoxImage.Error);
         }
     }
 

@@ -58,13 +58,13 @@ public partial class InputGdbUserControl : FieldUserControl, IDropTarget
         ThemeAwareExtensions.InitThemeResources(this);
 
         if (string.IsNullOrEmpty(FieldLabel))
-            FieldLabel = Resources.InputGdb_DefaultFieldLabel;
+            FieldLabel = Properties.Resources.InputGdb_DefaultFieldLabel;
 
         if (string.IsNullOrEmpty(FieldDescription))
-            FieldDescription = Resources.InputGdb_DefaultFieldDescription;
+            FieldDescription = Properties.Resources.InputGdb_DefaultFieldDescription;
 
         if (string.IsNullOrEmpty(BrowseButtonTooltip))
-            BrowseButtonTooltip = Resources.InputGdb_DefaultBrowseTooltip;
+            BrowseButtonTooltip = Properties.Resources.InputGdb_DefaultBrowseTooltip;
 
         // Set after InitializeComponent so the change callback attaches its listener and runs the
         // first validation.
@@ -104,21 +104,21 @@ public partial class InputGdbUserControl : FieldUserControl, IDropTarget
             if (string.IsNullOrWhiteSpace(FileItem?.Path))
             {
                 IsValid = false;
-                ValidationMessage = Resources.InputGdb_ValidationRequired;
+                ValidationMessage = Properties.Resources.InputGdb_ValidationRequired;
                 return;
             }
 
         if (!string.IsNullOrWhiteSpace(FileItem?.Path) && !CheckGdbExists(FileItem.Path))
         {
             IsValid = false;
-            ValidationMessage = Resources.InputGdb_ValidationGdbNotExists;
+            ValidationMessage = Properties.Resources.InputGdb_ValidationGdbNotExists;
             return;
         }
 
         if (!string.IsNullOrWhiteSpace(FileItem?.Path) && !CheckGdbExtension(FileItem.Path))
         {
             IsValid = false;
-            ValidationMessage = Resources.InputGdb_ValidationInvalidExtension;
+            ValidationMessage = Properties.Resources.InputGdb_ValidationInvalidExtension;
             return;
         }
 
@@ -162,7 +162,7 @@ public partial class InputGdbUserControl : FieldUserControl, IDropTarget
             // online places out of the dialog.
             var gdbFilter = new BrowseProjectFilter
             {
-                Name = Resources.InputGdb_DialogFilterName
+                Name = Properties.Resources.InputGdb_DialogFilterName
             };
             gdbFilter.AddCanBeTypeId("database_fgdb");
             gdbFilter.AddDontBrowseIntoFlag(BrowseProjectFilter.FilterFlag.IsProject);
@@ -177,7 +177,7 @@ public partial class InputGdbUserControl : FieldUserControl, IDropTarget
 
             var openItemDialog = new ArcGIS.Desktop.Catalog.OpenItemDialog
             {
-                Title = Resources.InputGdb_DialogTitle,
+                Title = Properties.Resources.InputGdb_DialogTitle,
                 AlwaysUseInitialLocation = false,
                 MultiSelect = false,
                 BrowseFilter = gdbFilter
