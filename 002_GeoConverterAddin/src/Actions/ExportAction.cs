@@ -39,6 +39,7 @@ internal class ExportAction
             // The geodatabase and the document work run on the queued worker thread, as ArcGIS Pro
             // requires for data access.
             await QueuedTask.Run(ProcessGdb);
+            _viewModel.SetProgress(1);
 
             if (_failedTableCount > 0)
             {

@@ -76,6 +76,7 @@ internal class ImportAction
             // A failing file is caught and counted inside ProcessFile, so the loop goes on to the
             // next file.
             ProcessFile(db, gmlFilePath);
+            _viewModel.SetProgress(_successFilesCount + _failedFilesCount);
         }
     }
 
