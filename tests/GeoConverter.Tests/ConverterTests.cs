@@ -39,6 +39,7 @@ public class ConverterTests
     [InlineData("<gml:Point><gml:pos>1.5 2.25</gml:pos></gml:Point>", "1.50 2.25")]
     [InlineData("<gml:MultiPoint><gml:pointMember><gml:Point><gml:pos>1 2</gml:pos></gml:Point></gml:pointMember><gml:pointMember><gml:Point><gml:pos>3 4</gml:pos></gml:Point></gml:pointMember></gml:MultiPoint>", "3.00 4.00")]
     [InlineData("<gml:LineString><gml:posList>0 0 10 0 10 10</gml:posList></gml:LineString>", "0.00 0.00 10.00 0.00 10.00 10.00")]
+    [InlineData("<gml:MultiCurve><gml:curveMember><gml:LineString><gml:posList>0 0 1 1</gml:posList></gml:LineString></gml:curveMember><gml:curveMember><gml:LineString><gml:posList>5 5 6 7</gml:posList></gml:LineString></gml:curveMember></gml:MultiCurve>", "5.00 5.00 6.00 7.00")]
     [InlineData("<gml:LineString srsDimension='3'><gml:posList>0 0 1 10 0 2</gml:posList></gml:LineString>", "0.00 0.00 1.00 10.00 0.00 2.00")]
     [InlineData("<gml:Polygon><gml:exterior><gml:LinearRing><gml:posList>0 0 0 10 10 10 10 0 0 0</gml:posList></gml:LinearRing></gml:exterior><gml:interior><gml:LinearRing><gml:posList>2 2 4 2 4 4 2 4 2 2</gml:posList></gml:LinearRing></gml:interior></gml:Polygon>", "2.00 2.00 4.00 2.00 4.00 4.00 2.00 4.00 2.00 2.00")]
     public void GeometryKindsConvertToArcGISAndBack(string xml, string expected)
