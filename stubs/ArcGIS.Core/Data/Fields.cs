@@ -11,14 +11,9 @@ public enum FieldType
     Date,
     OID,
     Geometry,
-    Blob,
-    Raster,
-    GUID,
-    GlobalID,
     XML,
     BigInteger,
     DateOnly,
-    TimeOnly,
     TimestampOffset,
 }
 

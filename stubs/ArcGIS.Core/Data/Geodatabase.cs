@@ -140,8 +140,6 @@ public class Table : Dataset
 
     public override string GetName() => File.Name;
 
-    public TableDefinition GetDefinition() => new(File);
-
     public RowBuffer CreateRowBuffer() => new(File.Fields);
 
     public InsertCursor CreateInsertCursor() => new(this);
@@ -167,5 +165,5 @@ public sealed class FeatureClass : Table
     {
     }
 
-    public new FeatureClassDefinition GetDefinition() => new(File);
+    public FeatureClassDefinition GetDefinition() => new(File);
 }

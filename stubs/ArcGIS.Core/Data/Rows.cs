@@ -18,12 +18,6 @@ public sealed class RowBuffer : IDisposable
         set => _values[index] = value;
     }
 
-    public object this[string name]
-    {
-        get => _values[FindField(name)];
-        set => _values[FindField(name)] = value;
-    }
-
     public int FindField(string name) => IndexOf(_fields, name);
 
     public IReadOnlyList<Field> GetFields() => _fields;
@@ -109,20 +103,11 @@ public class Row : IDisposable
             var index = RowBuffer.IndexOf(File.Fields, name);
             if (index < 0)
                 throw new ArgumentException($"No field {name} in {File.Name}.");
-            return this[index];
-        }
-    }
-
-    public object this[int index]
-    {
-        get
-        {
-            var field = File.Fields[index];
-            return field.FieldType switch
+            return File.Fields[index].FieldType switch
             {
                 FieldType.OID => Stored.ObjectId,
                 FieldType.Geometry => Stored.Shape,
-                _ => Stored.Values.GetValueOrDefault(field.Name),
+                _ => Stored.Values.GetValueOrDefault(File.Fields[index].Name),
             };
         }
     }

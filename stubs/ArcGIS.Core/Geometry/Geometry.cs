@@ -1,7 +1,7 @@
 // Stand-in for ArcGIS Pro's ArcGIS.Core.Geometry: only the types and members that GeoConverter calls.
 namespace ArcGIS.Core.Geometry;
 
-public enum GeometryType { Unknown, Point, Multipoint, Polyline, Polygon }
+public enum GeometryType { Point, Multipoint, Polyline, Polygon }
 
 public enum SegmentType { Line, Bezier, EllipticArc }
 
