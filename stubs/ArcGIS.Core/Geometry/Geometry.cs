@@ -202,7 +202,7 @@ public sealed class Polygon : Multipart
     public bool IsExteriorRing(int partIndex) => SignedArea(Parts[partIndex]) < 0;
 
     /// <summary>Shoelace area of the densified ring: negative when it runs clockwise.</summary>
-    internal static double SignedArea(IReadOnlyList<Segment> ring)
+    private static double SignedArea(IReadOnlyList<Segment> ring)
     {
         var points = Outline(ring);
         var area = 0d;

@@ -7,8 +7,13 @@ public sealed class GeometryEngine
 
     /// <summary>Whether every point of the second polygon's rings lies inside the first polygon.</summary>
     public bool Contains(Geometry container, Geometry contained)
-        => container is Polygon outer && contained is Polygon inner
-            && inner.Parts.SelectMany(Polygon.Outline).All(point => Inside(outer, point));
+    {
+        if (container is not Polygon outer || contained is not Polygon inner)
+            return false;
+
+        var outerRings = outer.Parts.Select(Polygon.Outline).ToList();
+        return inner.Parts.SelectMany(Polygon.Outline).All(point => Inside(outerRings, point));
+    }
 
     /// <summary>
     /// Turns every exterior ring clockwise and every hole counter-clockwise; a ring is a hole when
@@ -20,22 +25,21 @@ public sealed class GeometryEngine
             return geometry;
 
         var rings = polygon.Parts;
+        var outlines = rings.Select(Polygon.Outline).ToList();
         var builder = new PolygonBuilderEx(polygon.SpatialReference) { HasZ = polygon.HasZ };
         for (var i = 0; i < rings.Count; i++)
         {
-            var probe = Polygon.Outline(rings[i])[0];
-            var depth = Enumerable.Range(0, rings.Count).Count(j => j != i && InsideRing(Polygon.Outline(rings[j]), probe));
-            var clockwise = Polygon.SignedArea(rings[i]) < 0;
+            var probe = outlines[i][0];
+            var depth = Enumerable.Range(0, rings.Count).Count(j => j != i && InsideRing(outlines[j], probe));
             var hole = depth % 2 == 1;
-            builder.AddPart(clockwise == !hole ? rings[i] : rings[i].Reverse().Select(s => s.Reverse()));
+            builder.AddPart(polygon.IsExteriorRing(i) == !hole ? rings[i] : rings[i].Reverse().Select(s => s.Reverse()));
         }
 
         return builder.ToGeometry();
     }
 
-    private static bool Inside(Polygon polygon, Coordinate2D point)
-        => polygon.Parts.Count(ring => InsideRing(Polygon.Outline(ring), point)) % 2 == 1
-            || polygon.Parts.Any(ring => OnRing(Polygon.Outline(ring), point));
+    private static bool Inside(List<List<Coordinate2D>> rings, Coordinate2D point)
+        => rings.Count(ring => InsideRing(ring, point)) % 2 == 1 || rings.Any(ring => OnRing(ring, point));
 
     private static bool InsideRing(List<Coordinate2D> ring, Coordinate2D point)
     {
