@@ -41,7 +41,7 @@ public partial class OutputFileUserControl : FieldUserControl, IDropTarget
 
     /// <summary>
     /// A semicolon-separated pattern list such as "*.gml;*.xml". The "*" is stripped to give ".gml"
-    /// and ".xml". The default "*.*" reduces to "." only.
+    /// and ".xml". The default "*.*" reduces to "." only, which is dropped and so accepts any file.
     /// </summary>
     public static readonly DependencyProperty FileExtensionProperty =
         DependencyProperty.Register(
@@ -151,11 +151,11 @@ public partial class OutputFileUserControl : FieldUserControl, IDropTarget
         }
 
         // Example: "*.GML; *.xml" gives {".GML", ".xml"}, and lookups ignore case. Empty pieces
-        // from a trailing ";" are dropped.
+        // from a trailing ";" and a bare "." from "*.*" are dropped.
         _allowedExtensions = FileExtension
             .Split(';')
             .Select(ext => ext.Replace("*", string.Empty).Trim())
-            .Where(ext => !string.IsNullOrWhiteSpace(ext))
+            .Where(ext => !string.IsNullOrWhiteSpace(ext) && ext != ".")
             .ToHashSet(StringComparer.OrdinalIgnoreCase);
     }
 
