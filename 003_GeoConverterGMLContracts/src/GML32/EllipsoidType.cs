@@ -77,7 +77,7 @@ namespace GeoConverter.GML.Contracts.GML32
         public LengthType SemiMinorAxis { get; set; }
 
         /// <remarks/>
-        [System.ComponentModel.DefaultValue(true)]
+        [System.ComponentModel.DefaultValue(false)]
         [XmlElement("isSphere")]
         public bool IsSphere
         {
@@ -86,7 +86,7 @@ namespace GeoConverter.GML.Contracts.GML32
         }
         
         #pragma warning disable 169
-        [XmlIgnore] private bool _isSphere = true;
+        [XmlIgnore] private bool _isSphere = false;
         #pragma warning restore 169
     }
 }
