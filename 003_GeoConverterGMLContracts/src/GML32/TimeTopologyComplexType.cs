@@ -20,7 +20,7 @@ namespace GeoConverter.GML.Contracts.GML32;
     "m the node, and another ending at the node. A temporal topological complex is a s" +
     "et of connected temporal topological primitives. The member primtives are indica" +
     "ted, either by reference or by value, using the primitive property.")]
-public abstract partial class TimeTopologyComplexType : AbstractTimeComplexType
+public partial class TimeTopologyComplexType : AbstractTimeComplexType
 {
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     private System.Collections.ObjectModel.Collection<TimeTopologyPrimitivePropertyType> _primitive;
