@@ -480,7 +480,14 @@ public static class Converter
     {
         EllipticArcSegment arc;
         if (points is not null && points.Length == 3)
-            arc = EllipticArcBuilderEx.CreateCircularArc(points[0], points[2], points[1].Coordinate2D, arcOrientation);
+        {
+            double ax = points[0].X, ay = points[0].Y, bx = points[1].X, by = points[1].Y, cx = points[2].X, cy = points[2].Y;
+            var d = 2 * (ax * (by - cy) + bx * (cy - ay) + cx * (ay - by));
+            var ux = ((ax * ax + ay * ay) * (by - cy) + (bx * bx + by * by) * (cy - ay) + (cx * cx + cy * cy) * (ay - by)) / d;
+            var uy = ((ax * ax + ay * ay) * (cx - bx) + (bx * bx + by * by) * (ax - cx) + (cx * cx + cy * cy) * (bx - ax)) / d;
+            var radius = Math.Sqrt((ax - ux) * (ax - ux) + (ay - uy) * (ay - uy));
+            arc = EllipticArcBuilderEx.CreateCircle(new Coordinate2D(ux, uy), radius, arcOrientation);
+        }
         else
             throw new InvalidOperationException($"{Resources.Validation_GmlInvalidCirclePoints}");
 
@@ -530,11 +537,13 @@ public static class Converter
     /// <returns>List of ArcGIS segments.</returns>
     private static List<Segment> CreateArcFromPoints(ReadOnlySpan<MapPoint> points)
     {
-        var segments = new List<Segment>(points.Length / 3);
+        if (points.Length < 3 || points.Length % 2 == 0)
+            throw new InvalidOperationException(Resources.Validation_GmlInvalidArcStringType);
 
-        // The points are read in groups of three: start, point on arc, end. Each group becomes one
-        // arc. Leftover points (one or two) are dropped silently, and consecutive arcs do not
-        // share an end point.
+        var segments = new List<Segment>(points.Length / 2);
+
+        // The points are read as start, point on arc, end. Each group becomes one arc, and the
+        // end point of one arc is the start point of the next.
         while (points.Length >= 3)
         {
             segments.Add(
@@ -544,7 +553,7 @@ public static class Converter
                     points[1].Coordinate2D
                 ));
 
-            points = points[3..];
+            points = points[2..];
         }
 
         return segments;
@@ -578,9 +587,10 @@ public static class Converter
         // Shift negative angles into the positive range, then subtract to get the angle difference
         var startAngle = NormalizeAngle(arcByCenterPointType.StartAngle.Value);
         var endAngle = NormalizeAngle(arcByCenterPointType.EndAngle.Value);
-        // For example, a start of 350 and an end of 10 gives a sweep of -340 degrees rather than
-        // +20.
+        // For example, a start of 350 and an end of 10 gives a sweep of +20 degrees.
         var sweepAngle = endAngle - startAngle;
+        if (sweepAngle < 0)
+            sweepAngle += 360;
         var semiMajorAxis = arcByCenterPointType.Radius.Value;
 
         // GML uses degrees, ArcGIS expects radians
@@ -922,10 +932,10 @@ public static class Converter
 
         if (polygon.Exterior != null)
         {
-            // The exterior ring is rebuilt with counterclockwise arcs and interior rings with
-            // clockwise ones. This applies only to full circles inside Ring curve members;
+            // The exterior ring is rebuilt with clockwise arcs and interior rings with
+            // counterclockwise ones. This applies only to full circles inside Ring curve members;
             // three-point arcs take their direction from their points.
-            List<Segment> segments = CreateAbstractRingSegments(polygon.Exterior.AbstractRing, dimension, ArcOrientation.ArcCounterClockwise);
+            List<Segment> segments = CreateAbstractRingSegments(polygon.Exterior.AbstractRing, dimension, ArcOrientation.ArcClockwise);
             geometryBuilder.AddPart(segments);
         }
 
@@ -933,7 +943,7 @@ public static class Converter
         {
             foreach (var ring in polygon.Interior)
             {
-                var segments = CreateAbstractRingSegments(ring.AbstractRing, dimension, ArcOrientation.ArcClockwise);
+                var segments = CreateAbstractRingSegments(ring.AbstractRing, dimension, ArcOrientation.ArcCounterClockwise);
                 geometryBuilder.AddPart(segments);
             }
         }
