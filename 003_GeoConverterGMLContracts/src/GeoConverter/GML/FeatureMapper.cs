@@ -5,6 +5,7 @@ using GeoConverter.GML.Contracts.Mapping;
 using GeoConverter.GML.Contracts.Zur;
 using GeoConverter.GML.Contracts;
 using GeoConverter.GML.Properties;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using FieldType = ArcGIS.Core.Data.FieldType;
@@ -184,8 +185,8 @@ public static class FeatureMapper
             FieldType.String or FieldType.XML => stringValue.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : stringValue.Equals("false", StringComparison.OrdinalIgnoreCase) ? "0" : stringValue,
             FieldType.Integer => int.TryParse(stringValue, out var i) ? i : throw new FormatException(String.Format(Resources.Error_InvalidIntegerValue, stringValue)),
             FieldType.SmallInteger => short.TryParse(stringValue, out var s) ? s : throw new FormatException(String.Format(Resources.Error_InvalidShortIntegerValue, stringValue)),
-            FieldType.Double => double.TryParse(stringValue, out var d) ? d : throw new FormatException(String.Format(Resources.Error_InvalidDecimalValue, stringValue)),
-            FieldType.Single => float.TryParse(stringValue, out var f) ? f : throw new FormatException(String.Format(Resources.Error_InvalidDecimalValue, stringValue)),
+            FieldType.Double => double.TryParse(stringValue, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ? d : throw new FormatException(String.Format(Resources.Error_InvalidDecimalValue, stringValue)),
+            FieldType.Single => float.TryParse(stringValue, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : throw new FormatException(String.Format(Resources.Error_InvalidDecimalValue, stringValue)),
             FieldType.Date or FieldType.DateOnly => MapDateValue(stringValue),
             FieldType.TimestampOffset => MapDateTimeOffsetValue(stringValue),
             FieldType.OID or FieldType.BigInteger => long.TryParse(stringValue, out var l) ? l : throw new FormatException(String.Format(Resources.Error_InvalidIntegerValue, stringValue)), // FID
@@ -276,7 +277,8 @@ public static class FeatureMapper
                 // SingleOrDefault throw.
                 xsdFeature = feats.SingleOrDefault(fc => fc.Fields.Any(
                     fld => fld.Name == typeField.Name
-                    && strValue == fld.Enumerations?.Keys.SingleOrDefault()));
+                    && fld.Enumerations?.Keys.Count() == 1
+                    && strValue == fld.Enumerations.Keys.Single()));
                 if (xsdFeature == null)
                 {
                     throw new InvalidOperationException(String.Format(Resources.Error_XsdFeatureTypeNotFound, fieldValue, typeField.Name, fcName));
@@ -371,14 +373,14 @@ public static class FeatureMapper
             {
                 fieldElement.InnerText = f.Type switch
                 {
-                    "date" => value is DateTime dateValue ? dateValue.ToString("yyyy-MM-dd") : ((DateOnly)value).ToString("yyyy-MM-dd"),
-                    "dateTime" => ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss"),
+                    "date" => value is DateTime dateValue ? dateValue.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : ((DateOnly)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                    "dateTime" => ((DateTime)value).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture),
                     _ => throw new NotSupportedException(String.Format(Resources.Error_GdbDateFieldTypeNotSupported, f.Type))
                 };
             }
             else
             {
-                fieldElement.InnerText = value.ToString() ?? string.Empty;
+                fieldElement.InnerText = Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
             }
 
             featureElement.AppendChild(fieldElement);
