@@ -35,9 +35,9 @@ public static class GmlSerializer
 
     internal static XmlSerializer GetXmlSerializer<TGeometry>()
     {
-        // Keyed by the type's simple name, so two types sharing a name in different namespaces
-        // would get the first one's serializer.
-        string serializerKey = typeof(TGeometry).Name;
+        // Keyed by the type's assembly-qualified name, so types sharing a simple name or a generic
+        // definition each get their own serializer.
+        string serializerKey = typeof(TGeometry).AssemblyQualifiedName ?? typeof(TGeometry).ToString();
         lock (SerializerLock)
         {
             if (Serializers.TryGetValue(serializerKey, out XmlSerializer? serializer))
