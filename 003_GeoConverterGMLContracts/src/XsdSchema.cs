@@ -99,8 +99,10 @@ public class XsdSchema()
         targetNamespace = null;
         rootNodeName = null;
         using var reader = XmlReader.Create(indexSchemaPath);
-        while (reader.Read())
+        var positioned = false;
+        while (positioned || reader.Read())
         {
+            positioned = false;
             cancellationToken.ThrowIfCancellationRequested();
             if (reader.NodeType == XmlNodeType.Element)
             {
@@ -121,6 +123,7 @@ public class XsdSchema()
                         // ReadFrom consumes the whole element subtree and moves the reader past
                         // it, so nested elements never reach this switch on their own.
                         var xElement = (XElement)XNode.ReadFrom(reader);
+                        positioned = true;
                         if (!xElement.HasAttributes)
                         {
                             break;
@@ -153,8 +156,10 @@ public class XsdSchema()
         var fields = new List<XsdField>();
         ClassMapping mapping = null;
         using var reader = XmlReader.Create(featureSchemaPath);
-        while (reader.Read())
+        var positioned = false;
+        while (positioned || reader.Read())
         {
+            positioned = false;
             cancellationToken.ThrowIfCancellationRequested();
             if (reader.NodeType == XmlNodeType.Element)
             {
@@ -179,6 +184,7 @@ public class XsdSchema()
                             break;
                         }
                         var xElement = (XElement)XNode.ReadFrom(reader);
+                        positioned = true;
                         var elementNameAttr = xElement.Attributes().FirstOrDefault(attr => attr.Name.LocalName == "name")?.Value;
                         if (!string.IsNullOrEmpty(elementNameAttr))
                         {
@@ -191,6 +197,7 @@ public class XsdSchema()
                         break;
                     case "complexType":
                         var complexTypeElement = (XElement)XNode.ReadFrom(reader);
+                        positioned = true;
                         foreach (var xElement2 in complexTypeElement.Descendants())
                         {
                             if (!xElement2.HasAttributes)
@@ -293,8 +300,10 @@ public class XsdSchema()
         var fieldGroups = new List<XsdFieldGroup>();
         var fields = new List<XsdField>();
         using var reader = XmlReader.Create(attributesSchemaPath);
-        while (reader.Read())
+        var positioned = false;
+        while (positioned || reader.Read())
         {
+            positioned = false;
             cancellationToken.ThrowIfCancellationRequested();
             if (reader.NodeType == XmlNodeType.Element)
             {
@@ -313,6 +322,7 @@ public class XsdSchema()
                         break;
                     case "element":
                         var xElement = (XElement)XNode.ReadFrom(reader);
+                        positioned = true;
                         // An element with an inline complexType is read as an attribute group, and
                         // is kept only if it has at least one member.
                         if (xElement.Elements().Any(el => el.Name.LocalName == "complexType"))
@@ -334,6 +344,7 @@ public class XsdSchema()
                         break;
                     case "complexType":
                         var complexTypeElement = (XElement)XNode.ReadFrom(reader);
+                        positioned = true;
                         // A complex type counts as a geometry type when any descendant has the
                         // name OGC_GEOMETRY; the type's own name becomes the field name that
                         // feature extension bases are matched against.
@@ -361,7 +372,7 @@ public class XsdSchema()
         {
             Name = fg.Name,
             TargetNamespace = fg.TargetNamespace,
-            Fields = fg.Fields.Select(fld => fields.FirstOrDefault(f => f.Name == fld.Name && f.TargetNamespace == fld.TargetNamespace) ?? fld).ToList(),
+            Fields = fg.Fields.Select(fld => fields.FirstOrDefault(f => f.Name == fld.Name.Split(':').Last() && f.TargetNamespace == fld.TargetNamespace) ?? fld).ToList(),
             SubGroup = fg.SubGroup
         }).ToList();
     }
