@@ -36,17 +36,6 @@ public static class EllipticArcBuilderEx
     }
 
     /// <summary>
-    /// The full circle through the three points, from the start point round to itself in the given
-    /// direction.
-    /// </summary>
-    public static EllipticArcSegment CreateCircularArc(MapPoint startPoint, MapPoint endPoint, Coordinate2D interiorPoint, ArcOrientation orientation, SpatialReference spatialReference = null)
-    {
-        var center = Circumcenter(startPoint.Coordinate2D, interiorPoint, endPoint.Coordinate2D);
-        var sweep = orientation == ArcOrientation.ArcCounterClockwise ? 2 * Math.PI : -2 * Math.PI;
-        return Arc(startPoint, startPoint, center, Angle(center, startPoint.Coordinate2D), sweep, spatialReference);
-    }
-
-    /// <summary>
     /// The arc round a centre from a start angle through a central angle (radians, positive
     /// counter-clockwise).
     /// </summary>
