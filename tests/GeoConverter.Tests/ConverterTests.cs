@@ -56,6 +56,11 @@ public class ConverterTests
         Assert.Contains("0.00 0.00 5.00 0.00", text);
         Assert.Contains("<ArcString", text);
         Assert.Contains("5.00 0.00 10.00 5.00 15.00 0.00", text);
+
+        var arcs = (Polyline)Converter.ToArcGIS(Parse("<gml:Curve><gml:segments><gml:ArcString><gml:posList>0 0 5 5 10 0 15 -5 20 0</gml:posList></gml:ArcString></gml:segments></gml:Curve>"));
+        Assert.Equal(2, arcs.Parts[0].Count);
+        Assert.True(arcs.Parts[0][1].StartPoint.IsEqual(arcs.Parts[0][0].EndPoint));
+        Assert.Equal(20, arcs.Parts[0][1].EndPoint.X, 6);
     }
 
     [Fact]
@@ -66,11 +71,16 @@ public class ConverterTests
         Assert.Equal(10, arc.SemiMajorAxis, 6);
         Assert.True(arc.StartPoint.IsEqual(arc.EndPoint));
         Assert.Contains("<Circle", circle);
+        Assert.Equal(1, ((Polygon)Converter.ToArcGIS(Parse("<gml:Polygon><gml:exterior><gml:Ring><gml:curveMember><gml:Curve><gml:segments><gml:Circle><gml:posList>10 0 0 10 -10 0</gml:posList></gml:Circle></gml:segments></gml:Curve></gml:curveMember></gml:Ring></gml:exterior></gml:Polygon>"))).ExteriorRingCount);
 
         var byCenter = (Polyline)Converter.ToArcGIS(Parse("<gml:Curve><gml:segments><gml:ArcByCenterPoint><gml:pos>0 0</gml:pos><gml:radius uom='m'>5</gml:radius><gml:startAngle uom='deg'>0</gml:startAngle><gml:endAngle uom='deg'>90</gml:endAngle></gml:ArcByCenterPoint></gml:segments></gml:Curve>"));
         var quarter = (EllipticArcSegment)byCenter.Parts[0][0];
         Assert.Equal(0, quarter.EndPoint.X, 6);
         Assert.Equal(5, quarter.EndPoint.Y, 6);
+
+        // 350 to 10 degrees is the short arc through 0 degrees, whose middle point is written out.
+        var across = RoundTrip("<gml:Curve><gml:segments><gml:ArcByCenterPoint><gml:pos>0 0</gml:pos><gml:radius uom='m'>5</gml:radius><gml:startAngle uom='deg'>350</gml:startAngle><gml:endAngle uom='deg'>10</gml:endAngle></gml:ArcByCenterPoint></gml:segments></gml:Curve>", out _);
+        Assert.Contains("4.92 -0.87 5.00 ", across);
     }
 
     [Fact]
@@ -90,6 +100,7 @@ public class ConverterTests
     [InlineData("<gml:LineString><gml:posList>0 0 10</gml:posList></gml:LineString>", typeof(ArgumentException))]
     [InlineData("<gml:LineString srsDimension='3'><gml:posList>0 0 1 10 0</gml:posList></gml:LineString>", typeof(ArgumentException))]
     [InlineData("<gml:Point><gml:pos>1 x</gml:pos></gml:Point>", typeof(FormatException))]
+    [InlineData("<gml:Curve><gml:segments><gml:ArcString><gml:posList>0 0 5 5 10 0 15 -5</gml:posList></gml:ArcString></gml:segments></gml:Curve>", typeof(InvalidOperationException))]
     public void BadDimensionsAndCoordinatesAreRejected(string xml, Type exception)
     {
         Assert.Throws(exception, () => Converter.ToArcGIS(Parse(xml)));

@@ -1,3 +1,4 @@
+using System.Globalization;
 using GeoConverter.Example;
 using GeoConverter.GML;
 
@@ -29,15 +30,20 @@ public class JobTests
     }
 
     [Theory]
-    [InlineData("zur")]
-    [InlineData("urp")]
-    public void ExportWritesTheGeodatabaseBackToTheSameGml(string kind)
+    [InlineData("zur", "")]
+    [InlineData("urp", "")]
+    [InlineData("zur", "fi-FI")]
+    public void ExportWritesTheGeodatabaseBackToTheSameGml(string kind, string culture)
     {
+        // GML numbers keep their dot on a machine whose culture writes a decimal comma.
+        var machineCulture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo(culture);
         var gdb = Samples.NewGeodatabase(kind);
         Assert.True(Program.Import(kind, gdb, [Samples.File(kind, $"{kind}.gml")], TextWriter.Null));
         var output = Path.Combine(Path.GetTempPath(), $"{kind}-{Guid.NewGuid():N}.gml");
 
         Assert.True(Program.Export(kind, gdb, output, TextWriter.Null));
+        CultureInfo.CurrentCulture = machineCulture;
 
         var schema = Program.LoadSchema(kind);
         var expected = Samples.Describe(GmlParser.LoadGmlFeaturesWithEntities(Samples.File(kind, $"{kind}.gml"), [schema]));

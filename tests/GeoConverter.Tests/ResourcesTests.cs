@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using GeoConverter.GML;
 using GeoConverter.GML.Contracts;
 using GeoConverter.GML.Contracts.Mapping;
@@ -40,6 +41,20 @@ public class ResourcesTests
         Assert.Equal("OBEC", table.SubGroup!.Name);
         Assert.Equal(["KOD_OBCE", "NAZEV_OBCE"], table.SubGroup.Fields.Select(x => x.Name));
         Assert.DoesNotContain(schema.Features.Single(f => f.Name == otherType).FieldGroups, g => g.Name == "DOTCENE_OBCE");
+    }
+
+    [Fact]
+    public void CompactedSchemasWithoutWhitespaceLoadAsTheShippedOnes()
+    {
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        foreach (var file in Directory.GetFiles(ResourceConfiguration.ZurXsdPath))
+            XDocument.Load(file).Save(Path.Combine(folder, Path.GetFileName(file)), SaveOptions.DisableFormatting);
+
+        static IEnumerable<string> Describe(XsdSchema schema) => schema.Features.Select(f =>
+            $"{f.Name}: {string.Join(",", f.Fields.Select(x => $"{x.Name} {x.Type}"))}; {string.Join(",", f.FieldGroups.SelectMany(g => g.Fields.Select(x => $"{g.Name}.{x.Name} {x.Type}")))}");
+        var compacted = XsdSchema.Load(folder, ResourceConfiguration.ZurMappingFilePath);
+        Assert.Equal("ZUR", compacted.RootNodeName);
+        Assert.Equal(Describe(XsdSchema.Load(ResourceConfiguration.ZurXsdPath, ResourceConfiguration.ZurMappingFilePath)), Describe(compacted));
     }
 
     [Fact]
