@@ -26,7 +26,7 @@ public static class Converter
     /// <remarks>
     /// Value -1 disables rounding. Default is 2.
     /// </remarks>
-    public static int Precision { get; set; } = 2;
+    public static int Precision { get; set; } = Constants.DefaultCoordinatePrecision;
 
     /// <summary>
     /// Converts an angle from degrees to radians.
@@ -91,7 +91,7 @@ public static class Converter
     private static string NumberFormat => Precision != -1 ? $"F{Precision}" : null;
     private static void ValidateDimension(string dimension)
     {
-        if (dimension != "2" && dimension != "3")
+        if (dimension != Constants.SrsDimension2d && dimension != Constants.SrsDimension3d)
             throw new ArgumentException(string.Format(Resources.Validation_GmlInvalidSrsDimension, dimension));
     }
 
@@ -141,7 +141,7 @@ public static class Converter
     private static Polyline ConvertLineStringTypeToArcGIS(LineStringType line, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = line.SrsDimension ?? "2";
+            dimension = line.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
         return PolylineBuilderEx.CreatePolyline(CreateLineStringSegments(line, dimension));
@@ -156,7 +156,7 @@ public static class Converter
     private static List<Segment> CreateLineStringSegments(LineStringType line, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = line.SrsDimension ?? "2";
+            dimension = line.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -209,7 +209,7 @@ public static class Converter
     private static Polyline ConvertCurveTypeToArcGIS(CurveType curve, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = curve.SrsDimension ?? "2";
+            dimension = curve.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
         return PolylineBuilderEx.CreatePolyline(CreateCurveSegments(curve, dimension));
@@ -225,7 +225,7 @@ public static class Converter
     private static List<Segment> CreateCurveSegments(CurveType curve, string? dimension = null, ArcOrientation arcOrientation = ArcOrientation.ArcClockwise)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = curve.SrsDimension ?? "2";
+            dimension = curve.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
         var segments = new List<Segment>();
@@ -329,7 +329,7 @@ public static class Converter
     private static List<Segment> CreateLinearRingTypeSegments(LinearRingType linearRingType, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = linearRingType.SrsDimension ?? "2";
+            dimension = linearRingType.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -363,7 +363,7 @@ public static class Converter
     private static List<Segment> CreateRingTypeSegments(RingType ring, string? dimension = null, ArcOrientation orientation = ArcOrientation.ArcClockwise)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = ring.SrsDimension ?? "2";
+            dimension = ring.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
         var segments = new List<Segment>();
@@ -611,7 +611,7 @@ public static class Converter
     private static List<List<Segment>> CreateMultiCurveSegments(MultiCurveType curve, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = curve.SrsDimension ?? "2";
+            dimension = curve.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -685,8 +685,8 @@ public static class Converter
 
         var stride = dimension switch
         {
-            "2" => 2,
-            "3" => 3,
+            Constants.SrsDimension2d => 2,
+            Constants.SrsDimension3d => 3,
             _ => throw new ArgumentException(string.Format(Resources.Validation_GmlInvalidSrsDimension, dimension))
         };
 
@@ -731,7 +731,7 @@ public static class Converter
     private static MapPoint ConvertPointTypeToArcGIS(PointType gmlPoint, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = gmlPoint?.SrsDimension ?? "2";
+            dimension = gmlPoint?.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -782,7 +782,7 @@ public static class Converter
             throw new ArgumentException(Resources.Validation_GmlInvalidMultiPointType);
 
         if (string.IsNullOrEmpty(dimension))
-            dimension = gmlPoints.SrsDimension ?? "2";
+            dimension = gmlPoints.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -830,7 +830,7 @@ public static class Converter
         var total = coords.Length;
 
         // Any dimension other than "3" is treated as 2. Callers validate the dimension first.
-        var stride = dimension == "3" ? 3 : 2;
+        var stride = dimension == Constants.SrsDimension3d ? 3 : 2;
 
         if (total % stride != 0)
             throw new ArgumentException(string.Format(Resources.Validation_GmlInvalidPosList, stride, total));
@@ -894,9 +894,9 @@ public static class Converter
         {
             // The value count must match the dimension exactly. A 3-value position with dimension
             // "2" fails with a format error rather than dropping Z.
-            case [string x, string y] when dimension == "2" && double.TryParse(x, CultureInfo.InvariantCulture, out var x1) && double.TryParse(y, CultureInfo.InvariantCulture, out var y1):
+            case [string x, string y] when dimension == Constants.SrsDimension2d && double.TryParse(x, CultureInfo.InvariantCulture, out var x1) && double.TryParse(y, CultureInfo.InvariantCulture, out var y1):
                 return MapPointBuilderEx.CreateMapPoint(x1, y1);
-            case [string x, string y, string z] when dimension == "3" && double.TryParse(x, CultureInfo.InvariantCulture, out var x2) && double.TryParse(y, CultureInfo.InvariantCulture, out var y2) && double.TryParse(z, CultureInfo.InvariantCulture, out var z2):
+            case [string x, string y, string z] when dimension == Constants.SrsDimension3d && double.TryParse(x, CultureInfo.InvariantCulture, out var x2) && double.TryParse(y, CultureInfo.InvariantCulture, out var y2) && double.TryParse(z, CultureInfo.InvariantCulture, out var z2):
                 return MapPointBuilderEx.CreateMapPoint(x2, y2, z2);
         }
 
@@ -919,7 +919,7 @@ public static class Converter
             throw new InvalidOperationException(Resources.Validation_GmlInvalidPolygonType);
 
         if (string.IsNullOrEmpty(dimension))
-            dimension = polygon.SrsDimension ?? "2";
+            dimension = polygon.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -927,7 +927,7 @@ public static class Converter
         // be used consistently by the parsers below.
         var geometryBuilder = new PolygonBuilderEx((SpatialReference)null)
         {
-            HasZ = dimension == "3"
+            HasZ = dimension == Constants.SrsDimension3d
         };
 
         if (polygon.Exterior != null)
@@ -983,7 +983,7 @@ public static class Converter
     private static Polygon ConvertMultiSurfaceTypeToArcGIS(MultiSurfaceType multiSurface, string? dimension = null)
     {
         if (string.IsNullOrEmpty(dimension))
-            dimension = multiSurface.SrsDimension ?? "2";
+            dimension = multiSurface.SrsDimension ?? Constants.DefaultSrsDimension;
 
         ValidateDimension(dimension);
 
@@ -1174,8 +1174,8 @@ public static class Converter
 
         if (isMainGeometry)
         {
-            result.SrsDimension = geometry.HasZ ? "3" : "2";
-            result.SrsName = "EPSG:5514";
+            result.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            result.SrsName = Constants.DefaultSrsName;
         }
 
         return result;
@@ -1198,8 +1198,8 @@ public static class Converter
 
         if (isMainGeometry)
         {
-            lineStringType.SrsDimension = geometry.HasZ ? "3" : "2";
-            lineStringType.SrsName = "EPSG:5514";
+            lineStringType.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            lineStringType.SrsName = Constants.DefaultSrsName;
         }
 
         return lineStringType;
@@ -1222,8 +1222,8 @@ public static class Converter
 
         if (isMainGeometry)
         {
-            curveType.SrsDimension = geometry.HasZ ? "3" : "2";
-            curveType.SrsName = "EPSG:5514";
+            curveType.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            curveType.SrsName = Constants.DefaultSrsName;
         }
 
         return curveType;
@@ -1497,8 +1497,8 @@ public static class Converter
         pointType.Pos.Add(CreateDirectPositionType(geometry));
         if (isMainGeometry)
         {
-            pointType.SrsDimension = geometry.HasZ ? "3" : "2";
-            pointType.SrsName = "EPSG:5514";
+            pointType.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            pointType.SrsName = Constants.DefaultSrsName;
         }
 
         return pointType;
@@ -1536,8 +1536,8 @@ public static class Converter
 
         if (isMainGeometry)
         {
-            multiPointType.SrsDimension = geometry.HasZ ? "3" : "2";
-            multiPointType.SrsName = "EPSG:5514";
+            multiPointType.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            multiPointType.SrsName = Constants.DefaultSrsName;
         }
 
         return multiPointType;
@@ -1568,8 +1568,8 @@ public static class Converter
         var multiSurfaceType = new MultiSurfaceType();
         if (isMainGeometry)
         {
-            multiSurfaceType.SrsDimension = geometry.HasZ ? "3" : "2";
-            multiSurfaceType.SrsName = "EPSG:5514";
+            multiSurfaceType.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            multiSurfaceType.SrsName = Constants.DefaultSrsName;
         }
 
         AppendSurfaceMembers(multiSurfaceType, geometry);
@@ -1614,8 +1614,8 @@ public static class Converter
 
         if (isMainGeometry)
         {
-            polygon.SrsDimension = geometry.HasZ ? "3" : "2";
-            polygon.SrsName = "EPSG:5514";
+            polygon.SrsDimension = geometry.HasZ ? Constants.SrsDimension3d : Constants.SrsDimension2d;
+            polygon.SrsName = Constants.DefaultSrsName;
         }
 
         return polygon;
