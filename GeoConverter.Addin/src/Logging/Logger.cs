@@ -30,33 +30,33 @@ namespace GeoConverter.Addin.Logging
             {
                 string logDir = Path.Combine(
                     Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                    "LORVITIX",
-                    "GeoConverter",
-                    "Logs"
+                    LogConfiguration.RootFolderName,
+                    LogConfiguration.ApplicationFolderName,
+                    LogConfiguration.LogsFolderName
                 );
 
                 Directory.CreateDirectory(logDir);
                 // With daily rolling, Serilog puts the date after the trailing underscore, giving
                 // names like geoconverter_yyyyMMdd.log.
-                string logFilePath = Path.Combine(logDir, "geoconverter_.log");
+                string logFilePath = Path.Combine(logDir, LogConfiguration.LogFileName);
 
                 // The pane sink uses a shorter, day-first timestamp; a line reaches a pane only if
                 // its event carries a Source property.
                 var actionRouterSink = new ActionRouterSink(
-                    "{Timestamp:dd:MM:yyyy HH:mm:ss} {Message:lj}"
+                    LogConfiguration.ResultsControlOutputTemplate
                 );
 
                 // Debug and above go to both sinks. Each file is capped at 10,000,000 bytes; with
                 // no roll-on-size option, writing stops at the cap until the next day's file.
                 // Seven files, about a week of days, are kept.
                 _instance = new LoggerConfiguration()
-                    .MinimumLevel.Debug()
+                    .MinimumLevel.Is(LogConfiguration.MinimumLogLevel)
                     .WriteTo.File(
                         logFilePath,
-                        rollingInterval: RollingInterval.Day,
-                        outputTemplate: "{Timestamp:yyyy-MM-dd HH:mm:ss.fff} [{MachineName}] [{EnvironmentUserName}] [{Level:u3}] {Message:lj}{NewLine}{Exception}",
-                        fileSizeLimitBytes: 10_000_000,
-                        retainedFileCountLimit: 7
+                        rollingInterval: LogConfiguration.LogRollingInterval,
+                        outputTemplate: LogConfiguration.FileOutputTemplate,
+                        fileSizeLimitBytes: LogConfiguration.FileSizeLimitBytes,
+                        retainedFileCountLimit: LogConfiguration.RetainedFileCountLimit
                     )
                     .WriteTo.Sink(actionRouterSink)
                     .Enrich.FromLogContext()
@@ -64,12 +64,12 @@ namespace GeoConverter.Addin.Logging
                     .Enrich.WithEnvironmentUserName()
                     .CreateLogger();
 
-                _instance.Information("GeoConverter Addin logger initialized");
+                _instance.Information(LogConfiguration.LoggerInitializedMessage);
             }
             catch (Exception ex)
             {
                 // SelfLog output appears only where SelfLog has been enabled.
-                SelfLog.WriteLine($"Failed to initialize logger: {ex}");
+                SelfLog.WriteLine($"{LogConfiguration.LoggerInitializationFailedPrefix}: {ex}");
                 _instance = new LoggerConfiguration()
                     .WriteTo.Debug(outputTemplate: "[{Timestamp:HH:mm:ss} {Level:u3}] {Message:lj}{NewLine}{Exception}")
                     .CreateLogger();
@@ -80,12 +80,12 @@ namespace GeoConverter.Addin.Logging
         {
             try
             {
-                Instance?.Information("GeoConverter Addin logger closing");
+                Instance?.Information(LogConfiguration.LoggerClosingMessage);
                 Log.CloseAndFlush();
             }
             catch (Exception ex)
             {
-                SelfLog.WriteLine($"Error closing logger: {ex}");
+                SelfLog.WriteLine($"{LogConfiguration.LoggerClosingFailedPrefix}: {ex}");
             }
         }
     }
