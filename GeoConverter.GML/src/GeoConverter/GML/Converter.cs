@@ -285,7 +285,7 @@ public static class Converter
     /// <returns>A list of segments representing the curve.</returns>
     private static List<Segment> CreateCurvePropertySegments(CurvePropertyType curve, string? dimension = null)
     {
-        var result = curve.AbstractCurve switch
+        return curve.AbstractCurve switch
         {
             LineStringType lineString => CreateLineStringSegments(lineString, dimension),
             CurveType curveType => CreateCurveSegments(curveType, dimension),
@@ -294,8 +294,6 @@ public static class Converter
             { } => throw new NotSupportedException(string.Format(Resources.Error_GmlCurveTypeNotSupported, curve.AbstractCurve.GetType().FullName)),
             _ => throw new ArgumentException(Resources.Validation_GmlAbstractCurveMissing),
         };
-
-        return result;
     }
 
     /// <summary>
@@ -422,7 +420,7 @@ public static class Converter
     {
         ValidateDimension(dimension);
 
-        EllipticArcSegment segment = circleType switch
+        return circleType switch
         {
             { PosListSpecified: true } val when val.PosList is { Count: > 0 } =>
                 CreateCircularArcFromPoints(ConvertPosList(circleType.PosList, dimension), arcOrientation),
@@ -435,8 +433,6 @@ public static class Converter
 
             _ => throw new InvalidOperationException(Resources.Validation_GmlInvalidCircleType)
         };
-
-        return segment;
     }
 
     /// <summary>
@@ -453,7 +449,7 @@ public static class Converter
         // before the geometry is validated.
         var radius = circleByCenterPoint.Radius.Value;
 
-        Segment segment = circleByCenterPoint switch
+        return circleByCenterPoint switch
         {
             { PosListSpecified: true } val when val.PosList is { Count: > 0 } =>
                 CreateCircularArcByCenterPoint(ConvertPosList(circleByCenterPoint.PosList, dimension)[0], radius, arcOrientation),
@@ -466,8 +462,6 @@ public static class Converter
 
             _ => throw new InvalidOperationException(Resources.Validation_GmlInvalidCircleByCenterPointType)
         };
-
-        return segment;
     }
 
     /// <summary>
@@ -513,7 +507,7 @@ public static class Converter
     {
         ValidateDimension(dimension);
 
-        var segments = arcType switch
+        return arcType switch
         {
             { PosListSpecified: true } val when val.PosList is { Count: > 0 } =>
                 CreateArcFromPoints(ConvertPosList(arcType.PosList, dimension)),
@@ -526,8 +520,6 @@ public static class Converter
 
             _ => throw new InvalidOperationException(Resources.Validation_GmlInvalidArcStringType)
         };
-
-        return segments;
     }
 
     /// <summary>
@@ -737,7 +729,7 @@ public static class Converter
 
         // Only a single pos is accepted. A point with several pos entries falls through to the
         // coordinates check or fails.
-        MapPoint point = gmlPoint switch
+        return gmlPoint switch
         {
             { PosSpecified: true } val when val.Pos is { Count: 1 } =>
                 ConvertPos(gmlPoint.Pos[0].Value, dimension),
@@ -748,8 +740,6 @@ public static class Converter
             { } => throw new InvalidOperationException(Resources.Validation_GmlPointCoordinateMissing),
             _ => throw new ArgumentException(Resources.Validation_GmlPointMissing)
         };
-
-        return point;
     }
     #endregion
 
@@ -765,9 +755,7 @@ public static class Converter
         if (gmlPoint is { Point: null })
             throw new ArgumentException(Resources.Validation_GmlInvalidPointPropertyType);
 
-        MapPoint point = ConvertPointTypeToArcGIS(gmlPoint.Point, dimension);
-
-        return point;
+        return ConvertPointTypeToArcGIS(gmlPoint.Point, dimension);
     }
 
     /// <summary>
@@ -802,9 +790,7 @@ public static class Converter
         if (gmlPoints is { MultiPoint: null })
             throw new ArgumentException(Resources.Validation_GmlInvalidMultiPointPropertyType);
 
-        Multipoint point = ConvertMultiPointTypeToArcGIS(gmlPoints.MultiPoint, dimension);
-
-        return point;
+        return ConvertMultiPointTypeToArcGIS(gmlPoints.MultiPoint, dimension);
     }
 
     /// <summary>
@@ -964,14 +950,12 @@ public static class Converter
     /// <returns>An ArcGIS polygon.</returns>
     private static Polygon ConvertSurfacePropertyTypeToArcGIS(SurfacePropertyType surface, string? dimension = null)
     {
-        Polygon polygon = surface.AbstractSurface switch
+        return surface.AbstractSurface switch
         {
             PolygonType polygonType => ConvertPolygonTypeToArcGIS(polygonType, dimension),
             { } => throw new NotSupportedException(string.Format(Resources.Error_GmlSurfaceTypeNotSupported, surface.AbstractSurface.GetType().FullName)),
             _ => throw new ArgumentException(Resources.Validation_GmlInvalidSurfacePropertyType),
         };
-
-        return polygon;
     }
 
     /// <summary>
