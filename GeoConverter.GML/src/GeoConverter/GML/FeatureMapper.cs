@@ -426,7 +426,7 @@ public static class FeatureMapper
                     var subGroupElement = doc.CreateElement(fieldGroup.SubGroup.TargetNamespace, fieldGroup.SubGroup.Name, fieldGroup.SubGroup.TargetNamespace);
                     // Sub-group fields are looked up through the feature's field mappings, while
                     // the table name is used only in the error message.
-                    WriteAttributes(doc, subGroupElement, fieldGroup.SubGroup.Fields, attrMapping, ((Dataset)junction).GetName(), classMapping);
+                    WriteAttributes(doc, subGroupElement, fieldGroup.SubGroup.Fields, attrMapping, junction.GetName(), classMapping);
                     groupElement.AppendChild(subGroupElement);
                 }
             }
