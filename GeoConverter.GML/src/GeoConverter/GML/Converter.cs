@@ -475,12 +475,9 @@ public static class Converter
         EllipticArcSegment arc;
         if (points is not null && points.Length == 3)
         {
-            double ax = points[0].X, ay = points[0].Y, bx = points[1].X, by = points[1].Y, cx = points[2].X, cy = points[2].Y;
-            var d = 2 * (ax * (by - cy) + bx * (cy - ay) + cx * (ay - by));
-            var ux = ((ax * ax + ay * ay) * (by - cy) + (bx * bx + by * by) * (cy - ay) + (cx * cx + cy * cy) * (ay - by)) / d;
-            var uy = ((ax * ax + ay * ay) * (cx - bx) + (bx * bx + by * by) * (ax - cx) + (cx * cx + cy * cy) * (bx - ax)) / d;
-            var radius = Math.Sqrt((ax - ux) * (ax - ux) + (ay - uy) * (ay - uy));
-            arc = EllipticArcBuilderEx.CreateCircle(new Coordinate2D(ux, uy), radius, arcOrientation);
+            // The arc through the three points gives the circle's centre and radius.
+            var throughPoints = EllipticArcBuilderEx.CreateCircularArc(points[0], points[2], points[1].Coordinate2D);
+            arc = EllipticArcBuilderEx.CreateCircle(throughPoints.CenterPoint.Coordinate2D, throughPoints.SemiMajorAxis, arcOrientation);
         }
         else
             throw new InvalidOperationException($"{Resources.Validation_GmlInvalidCirclePoints}");
