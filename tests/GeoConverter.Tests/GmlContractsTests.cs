@@ -49,4 +49,17 @@ public class GmlContractsTests
         Assert.Equal(2, multi.SurfaceMember.Count);
         Assert.Contains("5 5 5 6 6 6 5 5", multiXml);
     }
+
+    [Fact]
+    public void PlacementLocationAndEraGroupReadAsTheirSchemaTypes()
+    {
+        var placement = RoundTrip<AffinePlacementType>($@"<gml:AffinePlacement xmlns:gml='{Gml}'><gml:location>10 20</gml:location>
+            <gml:refDirection>1 0</gml:refDirection><gml:inDimension>2</gml:inDimension><gml:outDimension>2</gml:outDimension></gml:AffinePlacement>", out var placementXml);
+        Assert.Equal("10 20", Assert.IsType<DirectPositionType>(placement.Location[0]).Value);
+        Assert.Equal("10 20", XElement.Parse(placementXml).Element(XName.Get("location", Gml))?.Value);
+
+        var era = RoundTrip<TimeOrdinalEraType>($@"<gml:TimeOrdinalEra xmlns:gml='{Gml}' xmlns:xlink='http://www.w3.org/1999/xlink' gml:id='e'>
+            <gml:identifier codeSpace='x'>a</gml:identifier><gml:group xlink:href='#g'/></gml:TimeOrdinalEra>", out _);
+        Assert.NotNull(era.Group);
+    }
 }

@@ -30,7 +30,7 @@ namespace GeoConverter.GML.Contracts.GML32
         /// </summary>
         [global::System.ComponentModel.DataAnnotations.RequiredAttribute(AllowEmptyStrings=true)]
         [global::System.Xml.Serialization.XmlElementAttribute("priorityLocation", typeof(PriorityLocationPropertyType), Namespace="http://www.opengis.net/gml/3.2")]
-        [global::System.Xml.Serialization.XmlElementAttribute("location")]
+        [global::System.Xml.Serialization.XmlElementAttribute("location", typeof(DirectPositionType))]
         public global::System.Collections.ObjectModel.Collection<LocationPropertyType> Location {
             get { return _location; }
             private set { _location = value; }

@@ -272,7 +272,6 @@ public class TimeOrdinalEraType : DefinitionType {
 	}
 	
 	[System.Xml.Serialization.XmlElementAttribute("group")]
-	[System.Xml.Serialization.XmlElementAttribute("valuesOfGroup", Namespace="http://www.opengis.net/gml/3.2", Type=typeof(ValuesOfGroup))]
 	public ReferenceType Group {
 		get;
 		set;
