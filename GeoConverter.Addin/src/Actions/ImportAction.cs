@@ -124,7 +124,7 @@ internal class ImportAction
 
                 if (failedFeatureCount > 0)
                 {
-                    throw new PartialOperationException(Resources.Import_Failed, gmlFilePath, successFeatureCount, failedFeatureCount);
+                    throw new PartialOperationException(string.Format(Resources.Import_Failed, gmlFilePath), gmlFilePath, successFeatureCount, failedFeatureCount);
                 }
 
                 // A file is counted as successful only after every feature mapped without error.
