@@ -124,7 +124,7 @@ public partial class ResultsUserControl : UserControl
             ExportToTxt(saveFileDialog.FilePath);
 
             _ = MessageBox.Show(
-                string.Format(Properties.Resources.Result_ExportSuccess, Items?.Count() ?? 0),
+                string.Format(Properties.Resources.Result_ExportSuccess, saveFileDialog.FilePath),
                 Properties.Resources.Result_DialogTitle,
                 MessageBoxButton.OK,
                 MessageBoxImage.Information);
