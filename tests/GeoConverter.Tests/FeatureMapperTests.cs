@@ -113,4 +113,27 @@ public class FeatureMapperTests
         Assert.Equal(allowEmpty ? 1 : 0, groups.Count);
         Assert.Equal(1, root.OwnerDocument.GetElementsByTagName("ZMENA", "zur").Count);
     }
+
+    [Fact]
+    public void EachFeatureTakesOnlyItsOwnRelatedRows()
+    {
+        var schema = Program.LoadSchema("zur");
+        var gdb = Samples.NewGeodatabase("zur");
+        using var db = Samples.Open(gdb);
+        foreach (var (id, obec) in new[] { ("P-1", 0), ("P-2", 1) })
+        {
+            var feature = GmlParser.LoadGmlFeaturesWithEntities(Samples.File("zur", "zur.gml"), [schema]).Single(f => f.Type == "ZUR_PLOCHA_ROZVOJ");
+            feature.Entities[0].Properties["ID_OBJ"] = id;
+            feature.Entities.Remove(feature.Entities.Where(e => e.Type == "OBEC").ElementAt(obec));
+            db.ApplyEdits(() => FeatureMapper.ToArcGIS(feature, db));
+        }
+
+        var root = Converter.CreateGMLDocument(schema);
+        FeatureMapper.WriteFeatures(root, db, "ZUR_Plochy", schema);
+
+        var groups = root.OwnerDocument!.GetElementsByTagName("DOTCENE_OBCE", "zur").Cast<XmlElement>().Select(g => g.InnerText).ToList();
+        Assert.Equal(2, groups.Count);
+        Assert.StartsWith("583847", groups[0]);
+        Assert.StartsWith("582786", groups[1]);
+    }
 }

@@ -102,6 +102,9 @@ public static class FeatureMapper
             using var table = db.OpenDataset<Table>(tableName);
             using var cursor = table.CreateInsertCursor();
             using var rowBuffer = table.CreateRowBuffer();
+            // The feature's own values go in first, so that the row repeats the fields it shares with
+            // its feature by name (such as ID_OBJ) and the export can find it again.
+            UpdateAttributes(feature.Entities.Single(ent => ent.Type == feature.Type), feature, rowBuffer);
             UpdateAttributes(entity, feature, rowBuffer);
             var oid = cursor.Insert(rowBuffer);
             cursor.Flush();
@@ -417,12 +420,17 @@ public static class FeatureMapper
 
                 // sub-group handling
                 using var junction = db.OpenDataset<Table>(tableMapping.GdbTable);
-                // The whole junction table is read with a null filter. Every row in it becomes a
-                // sub-group under this feature, not only the rows related to it.
+                // The whole junction table is read with a null filter; a row becomes a sub-group under
+                // this feature only when it holds the feature's values in the fields that both share by name.
                 using var cursor = junction.Search(null, true);
                 while (cursor.MoveNext())
                 {
                     var attrMapping = GetFieldKvp(cursor.Current);
+                    if (attrMapping.Any(row => fieldKvp.Any(kvp => kvp.Key.Name.Equals(row.Key.Name, StringComparison.InvariantCultureIgnoreCase) && !Equals(kvp.Value, row.Value))))
+                    {
+                        continue;
+                    }
+
                     var subGroupElement = doc.CreateElement(fieldGroup.SubGroup.TargetNamespace, fieldGroup.SubGroup.Name, fieldGroup.SubGroup.TargetNamespace);
                     // Sub-group fields are looked up through the feature's field mappings, while
                     // the table name is used only in the error message.
