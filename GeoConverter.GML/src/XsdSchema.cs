@@ -15,8 +15,8 @@ public class XsdSchema()
     private IReadOnlyList<XsdField> Fields { get; set; }
     public MappingConfiguration MappingConfiguration { get; private init; }
     /// <summary>
-    /// Maps each namespace prefix to its URI; schema namespaces go in with the URI as their own
-    /// key, and TryAdd keeps the first entry for a duplicate.
+    /// Maps each namespace prefix to its URI; schema namespaces go in with the URI encoded as a valid
+    /// name as their key, and TryAdd keeps the first entry for a duplicate.
     /// </summary>
     public Dictionary<string, string> GetNamespaces()
     {
@@ -28,20 +28,20 @@ public class XsdSchema()
         };
         if (!string.IsNullOrEmpty(this.TargetNamespace))
         {
-            namespaces.TryAdd(this.TargetNamespace, this.TargetNamespace);
+            namespaces.TryAdd(XmlConvert.EncodeLocalName(this.TargetNamespace), this.TargetNamespace);
         }
         foreach (var g in FieldGroups ?? Enumerable.Empty<XsdFieldGroup>())
         {
             if (!string.IsNullOrEmpty(g.TargetNamespace))
             {
-                namespaces.TryAdd(g.TargetNamespace, g.TargetNamespace);
+                namespaces.TryAdd(XmlConvert.EncodeLocalName(g.TargetNamespace), g.TargetNamespace);
             }
         }
         foreach (var f in Fields ?? Enumerable.Empty<XsdField>())
         {
             if (!string.IsNullOrEmpty(f.TargetNamespace))
             {
-                namespaces.TryAdd(f.TargetNamespace, f.TargetNamespace);
+                namespaces.TryAdd(XmlConvert.EncodeLocalName(f.TargetNamespace), f.TargetNamespace);
             }
         }
         return namespaces;

@@ -136,4 +136,24 @@ public class FeatureMapperTests
         Assert.StartsWith("583847", groups[0]);
         Assert.StartsWith("582786", groups[1]);
     }
+
+    [Fact]
+    public void ATargetNamespaceThatIsAUriIsWrittenUnderAValidPrefix()
+    {
+        var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+        foreach (var xsd in Directory.GetFiles(ResourceConfiguration.ZurXsdPath))
+            File.WriteAllText(Path.Combine(folder, Path.GetFileName(xsd)), File.ReadAllText(xsd).Replace("=\"zur\"", "=\"http://example.org/zur\""));
+        var schema = XsdSchema.Load(folder, ResourceConfiguration.ZurMappingFilePath);
+        var gdb = Samples.NewGeodatabase("zur");
+        Assert.True(Program.Import("zur", gdb, [Samples.File("zur", "zur.gml")], TextWriter.Null));
+        using var db = Samples.Open(gdb);
+        var output = Path.Combine(folder, "export.gml");
+
+        var root = Converter.CreateGMLDocument(schema);
+        FeatureMapper.WriteFeatures(root, db, "ZUR_Body", schema);
+        Converter.SaveGMLDocument(root, output);
+
+        var features = GmlParser.LoadGmlFeaturesWithEntities(output, [schema]).ToList();
+        Assert.Equal(["B-001", "B-002"], features.Select(f => f.Entities[0].Properties["ID_OBJ"]));
+    }
 }

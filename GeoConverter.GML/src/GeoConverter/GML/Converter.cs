@@ -1071,8 +1071,8 @@ public static class Converter
         if (schema.Features is null)
             throw new ArgumentNullException(nameof(schema.Features));
 
-        // The root element uses the target namespace both as its prefix and as its namespace URI.
-        var root = doc.CreateNode(XmlNodeType.Element, schema.TargetNamespace, schema.RootNodeName, schema.TargetNamespace);
+        // The root element is in the target namespace, under that namespace encoded as a valid prefix.
+        var root = doc.CreateNode(XmlNodeType.Element, XmlConvert.EncodeLocalName(schema.TargetNamespace), schema.RootNodeName, schema.TargetNamespace);
 
         foreach (var (prefix, uri) in schema.GetNamespaces())
         {
@@ -1084,8 +1084,8 @@ public static class Converter
         // Add namespaces of its features
         foreach (var feature in schema.Features)
         {
-            // Each feature's namespace is also declared with that namespace as the prefix name.
-            var featureNS = doc.CreateAttribute("xmlns", feature.TargetNamespace, "http://www.w3.org/2000/xmlns/");
+            // Each feature's namespace is also declared, under that namespace encoded as a valid prefix.
+            var featureNS = doc.CreateAttribute("xmlns", XmlConvert.EncodeLocalName(feature.TargetNamespace), "http://www.w3.org/2000/xmlns/");
             featureNS.Value = feature.TargetNamespace;
             root.Attributes.Append(featureNS);
         }

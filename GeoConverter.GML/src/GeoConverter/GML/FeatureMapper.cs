@@ -312,14 +312,14 @@ public static class FeatureMapper
     private static void WriteFeature(XmlDocument doc, XmlNode rootNode, Geodatabase db, Row feature, FeatureClass featureClass, XsdFeature xsdFeature, string targetNamespace)
     {
         // Each feature is wrapped in its own FeatureMember element, both created in the schema's
-        // target namespace and using that namespace as the prefix.
-        var featureMemberElement = doc.CreateElement(targetNamespace, "FeatureMember", targetNamespace);
-        var featureElement = doc.CreateElement(targetNamespace, xsdFeature.Name, targetNamespace);
+        // target namespace, under that namespace encoded as a valid prefix as the root declares it.
+        var featureMemberElement = doc.CreateElement(XmlConvert.EncodeLocalName(targetNamespace), "FeatureMember", targetNamespace);
+        var featureElement = doc.CreateElement(XmlConvert.EncodeLocalName(targetNamespace), xsdFeature.Name, targetNamespace);
 
         // feature geometry
         var geomField = xsdFeature.Fields.FirstOrDefault(f => "OGC_GEOMETRY".Equals(f.Type, StringComparison.InvariantCultureIgnoreCase))
             ?? throw new InvalidOperationException(String.Format(Resources.Error_XsdGeometryFieldNotFound, xsdFeature.Name));
-        var geomElement = doc.CreateElement(geomField.TargetNamespace, geomField.Type, geomField.TargetNamespace);
+        var geomElement = doc.CreateElement(XmlConvert.EncodeLocalName(geomField.TargetNamespace), geomField.Type, geomField.TargetNamespace);
         var fieldKvp = GetFieldKvp(feature);
         // The first geometry field found is used. If the row has no shape, an empty geometry
         // element is still written.
@@ -362,7 +362,7 @@ public static class FeatureMapper
 
             var field = fieldKvp.Keys.FirstOrDefault(fld => fld.Name.Equals(fieldName, StringComparison.InvariantCultureIgnoreCase)) 
                 ?? throw new InvalidOperationException(String.Format(Resources.Error_GdbFieldDefinitionNotFound, fieldName, fcName));
-            var fieldElement = doc.CreateElement(f.TargetNamespace, f.Name, f.TargetNamespace);
+            var fieldElement = doc.CreateElement(XmlConvert.EncodeLocalName(f.TargetNamespace), f.Name, f.TargetNamespace);
             var value = fieldKvp[field];
             if (value == null)
             {
@@ -406,7 +406,7 @@ public static class FeatureMapper
         {
             var tableMapping = classMapping.Tables?.SingleOrDefault(tbl => tbl.AttributeGroup == fieldGroup.Name);
             // group handling
-            var groupElement = doc.CreateElement(fieldGroup.TargetNamespace, fieldGroup.Name, fieldGroup.TargetNamespace);
+            var groupElement = doc.CreateElement(XmlConvert.EncodeLocalName(fieldGroup.TargetNamespace), fieldGroup.Name, fieldGroup.TargetNamespace);
             if (tableMapping == null)
             {
                 WriteAttributes(doc, groupElement, fieldGroup.Fields, fieldKvp, fcName, classMapping);
@@ -431,7 +431,7 @@ public static class FeatureMapper
                         continue;
                     }
 
-                    var subGroupElement = doc.CreateElement(fieldGroup.SubGroup.TargetNamespace, fieldGroup.SubGroup.Name, fieldGroup.SubGroup.TargetNamespace);
+                    var subGroupElement = doc.CreateElement(XmlConvert.EncodeLocalName(fieldGroup.SubGroup.TargetNamespace), fieldGroup.SubGroup.Name, fieldGroup.SubGroup.TargetNamespace);
                     // Sub-group fields are looked up through the feature's field mappings, while
                     // the table name is used only in the error message.
                     WriteAttributes(doc, subGroupElement, fieldGroup.SubGroup.Fields, attrMapping, junction.GetName(), classMapping);
