@@ -92,6 +92,7 @@ public static class FeatureMapper
     private static void InsertRecords(IEnumerable<Entity> entities, Geodatabase db, Feature feature, Dictionary<string, List<long>> resultIds, CancellationToken cancellationToken = default)
     {
         var classMapping = feature.Schema.Mapping;
+        var featureEntity = feature.Entities.Single(ent => ent.Type == feature.Type);
         foreach (var entity in entities)
         {
             cancellationToken.ThrowIfCancellationRequested();
@@ -104,7 +105,7 @@ public static class FeatureMapper
             using var rowBuffer = table.CreateRowBuffer();
             // The feature's own values go in first, so that the row repeats the fields it shares with
             // its feature by name (such as ID_OBJ) and the export can find it again.
-            UpdateAttributes(feature.Entities.Single(ent => ent.Type == feature.Type), feature, rowBuffer);
+            UpdateAttributes(featureEntity, feature, rowBuffer);
             UpdateAttributes(entity, feature, rowBuffer);
             var oid = cursor.Insert(rowBuffer);
             cursor.Flush();
